@@ -111,7 +111,7 @@ namespace Daldeno.Table
                     obj = provider.CreateLdExtItem();
                     obj.RegistroConcatenado = registroConcatenado;
                     obj.TipoRegistro = operacao;
-                    obj.Integrar("daldeno");
+                    obj.Integrar(banco);
                     break;
                 case "preco-item":
                     obj = provider.CreatePrecoItem();

@@ -156,7 +156,6 @@ namespace Daldeno.Table
                 if (reg.Key)
                 {
                     valor = RegistroConcatenado.Substring(posicao, reg.ComprimentoCampo);
-                    posicao += reg.ComprimentoCampo;
 
 
                     if (i == 0)
@@ -165,6 +164,7 @@ namespace Daldeno.Table
                         whereClause.Append(" AND " + reg.NomeCampo + "=" + Converte.getCampoParaSqlServer(valor, reg.Type));
                     i++;
                 }
+                posicao += reg.ComprimentoCampo;
             }
 
             sql = string.Format(" DELETE FROM {0} WHERE {1} ", NomeTabela, whereClause.ToString());
@@ -193,7 +193,6 @@ namespace Daldeno.Table
                 if (reg.Key)
                 {
                     valor = RegistroConcatenado.Substring(posicao, reg.ComprimentoCampo);
-                    posicao += reg.ComprimentoCampo;
 
                     if (i == 0)
                         whereClause.Append(reg.NomeCampo + "=" + Converte.getCampoParaSqlServer(valor, reg.Type));
@@ -201,6 +200,7 @@ namespace Daldeno.Table
                         whereClause.Append(" AND " + reg.NomeCampo + "=" + Converte.getCampoParaSqlServer(valor, reg.Type));
                     i++;
                 }
+                posicao += reg.ComprimentoCampo;
             }
 
             sql = string.Format(" SELECT * FROM {0} WHERE {1} ", NomeTabela, whereClause.ToString());

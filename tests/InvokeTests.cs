@@ -151,12 +151,11 @@ namespace Daldeno.Table.Tests
                 DbType.String => "A".PadRight(reg.ComprimentoCampo),
                 _ => "1".PadLeft(reg.ComprimentoCampo)
             }));
-            string banco = nome == "ld-ext-item" ? "daldeno" : nome;
-            NovoBanco(banco);
+            NovoBanco(nome);
 
             new Invoke().IntegrarTabelas(nome, registro, 'I', nome);
 
-            Assert.Single(Linhas(banco, "SELECT * FROM " + tabela.NomeTabela));
+            Assert.Single(Linhas(nome, "SELECT * FROM " + tabela.NomeTabela));
         }
 
         [Fact]
@@ -184,6 +183,32 @@ namespace Daldeno.Table.Tests
             new Invoke().IntegrarTabelas("ld-metas-repres-setor", registro, 'I', "metas");
 
             Assert.Single(Linhas("metas", "SELECT * FROM metas_repres_setor"));
+        }
+
+        private class CampoAntesDaChave : Tabela
+        {
+        }
+
+        [Fact]
+        public void ChaveDepoisDeCampoComumAtualizaEDeleta()
+        {
+            NovoBanco("ordem");
+            Linhas("ordem", "CREATE TABLE ldp_ordem (Nome VARCHAR(10), Codigo INT NOT NULL PRIMARY KEY)");
+            CampoAntesDaChave tabela = new CampoAntesDaChave() { NomeTabela = "ldp_ordem" };
+            tabela.addField(new Registro("Nome", 10, false, DbType.String));
+            tabela.addField(new Registro("Codigo", 10, true, DbType.Int32));
+
+            foreach (string nome in new[] { "Antigo", "Novo" })
+            {
+                tabela.RegistroConcatenado = nome.PadRight(10) + "7".PadLeft(10);
+                tabela.TipoRegistro = 'I';
+                tabela.Integrar("ordem");
+            }
+            Assert.Equal(new object[] { "Novo", 7L }, Assert.Single(Linhas("ordem", "SELECT Nome, Codigo FROM ldp_ordem")));
+
+            tabela.TipoRegistro = 'D';
+            tabela.Integrar("ordem");
+            Assert.Empty(Linhas("ordem", "SELECT * FROM ldp_ordem"));
         }
 
         [Fact]

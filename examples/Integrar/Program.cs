@@ -10,6 +10,5 @@ if (args.Length != 4)
 }
 
 SqlServer.Iniciar(args[3]);
-SqlServer.Iniciar("daldeno");
 new Invoke().IntegrarTabelas(args[0], args[1], args[2][0], args[3]);
 return 0;
