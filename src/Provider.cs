@@ -727,27 +727,26 @@ namespace Daldeno.Table
 		/// </summary>
 		public SaldoEstoque CreateSaldoEstoque()
 		{
-			// The local variable is named tabFat, but it holds a SaldoEstoque instance.
-			SaldoEstoque tabFat = new SaldoEstoque() { NomeTabela = "ldp_saldo_estoque" };
+			SaldoEstoque table = new SaldoEstoque() { NomeTabela = "ldp_saldo_estoque" };
 			// ItCodigo is declared with size 6 here, while most other tables in this file declare
 			// it with size 16.
-			tabFat.addField(new Registro("ItCodigo", 6, true, DbType.String));
-			tabFat.addField(new Registro("CodEstabel", 3, true, DbType.String));
-			tabFat.addField(new Registro("CodRefer", 8, true, DbType.String));
-			tabFat.addField(new Registro("Lote", 12, true, DbType.String));
-			tabFat.addField(new Registro("CodDepos", 3, true, DbType.String));
-			tabFat.addField(new Registro("CodLocaliz", 10, true, DbType.String));
-			tabFat.addField(new Registro("CdReferencia", 4, false, DbType.String));
-			tabFat.addField(new Registro("Rendimento", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("QtAlocada", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("QtAlocPed", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("QtAlocProd", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("QtidadeAtu", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("QtidadeFin", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("QtidadeIni", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("Concentracao", 12, false, DbType.Decimal));
-			tabFat.addField(new Registro("NumIdSaldoEstoq", 10, false, DbType.Int32));
-			return tabFat;
+			table.addField(new Registro("ItCodigo", 6, true, DbType.String));
+			table.addField(new Registro("CodEstabel", 3, true, DbType.String));
+			table.addField(new Registro("CodRefer", 8, true, DbType.String));
+			table.addField(new Registro("Lote", 12, true, DbType.String));
+			table.addField(new Registro("CodDepos", 3, true, DbType.String));
+			table.addField(new Registro("CodLocaliz", 10, true, DbType.String));
+			table.addField(new Registro("CdReferencia", 4, false, DbType.String));
+			table.addField(new Registro("Rendimento", 12, false, DbType.Decimal));
+			table.addField(new Registro("QtAlocada", 12, false, DbType.Decimal));
+			table.addField(new Registro("QtAlocPed", 12, false, DbType.Decimal));
+			table.addField(new Registro("QtAlocProd", 12, false, DbType.Decimal));
+			table.addField(new Registro("QtidadeAtu", 12, false, DbType.Decimal));
+			table.addField(new Registro("QtidadeFin", 12, false, DbType.Decimal));
+			table.addField(new Registro("QtidadeIni", 12, false, DbType.Decimal));
+			table.addField(new Registro("Concentracao", 12, false, DbType.Decimal));
+			table.addField(new Registro("NumIdSaldoEstoq", 10, false, DbType.Int32));
+			return table;
 		}
 
 		/// <summary>
